@@ -11,8 +11,7 @@ namespace CustomExtensions
         {
             // Strict subclasses only, so baseType itself is excluded. Interfaces match nothing
             // here. Filtering is deferred until enumeration.
-            IEnumerable<Type> types = assembly.GetTypes().Where(t => t.IsSubclassOf(baseType));
-            return types;
+            return assembly.GetTypes().Where(t => t.IsSubclassOf(baseType));
         }
     }
 }
